@@ -26,8 +26,7 @@ namespace ACK_Sample {
         // Clone uses the copy constructor, so the copy keeps the same concrete port type, not just
         // PortBase.
         public override Microsoft.XLANGs.Core.PortBase Clone() {
-            PortType_InputPerson ret = new PortType_InputPerson(this);
-            return ret;
+            return new PortType_InputPerson(this);
         }
         
         // Builds a new Hashtable on every read, so callers can change their copy without touching

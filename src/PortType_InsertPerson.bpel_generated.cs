@@ -23,8 +23,7 @@ namespace ACK_Sample {
         
         // Copies through the copy constructor so the clone stays a PortType_InsertPerson.
         public override Microsoft.XLANGs.Core.PortBase Clone() {
-            PortType_InsertPerson ret = new PortType_InsertPerson(this);
-            return ret;
+            return new PortType_InsertPerson(this);
         }
         
         // A fresh table on each get; the "Operation_1" key must match the OperationInfo name.
